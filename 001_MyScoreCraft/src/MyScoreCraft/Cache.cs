@@ -27,7 +27,7 @@ namespace MyScoreCraft
 
         public Cache(string layout) {
             Helper.Logging.Log("Calling Cache.", "Cache::Cache", "logging");
-            design = new LayoutSettings(System.IO.Directory.GetCurrentDirectory() + @"\configs\" + layout + ".xml");
+            design = new LayoutSettings(System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory(), "configs", layout + ".xml"));
             design.loadConfig();
 
             bool changeGamma = false;

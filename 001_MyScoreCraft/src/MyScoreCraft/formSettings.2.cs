@@ -1,4 +1,3 @@
-using MyScoreCraft.Properties;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,7 +12,7 @@ namespace MyScoreCraft {
             design.set_panel(comboBoxGUILayout.SelectedItem.ToString());
 
             GeneralSettings.general gener;
-            gener.defXML = GeneralSettings.get_general().defXML;
+            gener.defXML = comboBoxDefault.SelectedItem.ToString();
             gener.resx = Convert.ToInt32(textBoxSresx.Text);
             gener.resy = Convert.ToInt32(textBoxSresy.Text);
             GeneralSettings.set_general(gener);
@@ -242,7 +241,7 @@ namespace MyScoreCraft {
         }
         private void buttonSaveLayoutAs_Click(object sender, EventArgs e) {
             Helper.Logging.Log("Configuration saving as.", "formSettings::buttonSaveLayoutAs_Click", "logging");
-            saveFileDialog1.InitialDirectory = Directory.GetCurrentDirectory() + "\\configs\\";
+            saveFileDialog1.InitialDirectory = Path.Combine(Directory.GetCurrentDirectory(), "configs");
             saveFileDialog1.Filter = "Config files (.xml)|*.xml";
             saveFileDialog1.FilterIndex = 1;
             if (saveFileDialog1.ShowDialog() == DialogResult.OK) {

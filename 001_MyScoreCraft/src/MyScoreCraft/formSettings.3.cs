@@ -16,7 +16,7 @@ namespace MyScoreCraft
         {
             //change the layout config file and reload every function
             Helper.Logging.Log("Layout changing.", "formSettings::comboBoxLayout_SelectedIndexChanged", "logging");
-            design.set_path(Directory.GetCurrentDirectory() + "\\configs\\" + comboBoxLayout.SelectedItem.ToString() + ".xml");
+            design.set_path(Path.Combine(Directory.GetCurrentDirectory(), "configs", comboBoxLayout.SelectedItem.ToString() + ".xml"));
             design.loadConfig();
             LayoutSettings.scoreboard sb = design.get_scoreboard();
             try
@@ -446,6 +446,8 @@ namespace MyScoreCraft
                 d.ImageIndex = listViewRaces.SmallImageList.Images.Count - 1;
                 d.SubItems.Add(textBoxRaceText.Text);
                 listViewRaces.Items.Add(d);
+                iurl.Add(textBoxRaceImage.Text);
+                rtext.Add(textBoxRaceText.Text);
                 design.inc_racenum();
             }
             Helper.Logging.Log("Race added", "formSettings::buttonRaceAdd_Click", "logging");

@@ -403,7 +403,7 @@ namespace MyScoreCraft
                         {
                             return _pathToSave;
                         }
-                    _pathToSave = _dest + "\\" + Path.GetFileName(orginalPath);
+                    _pathToSave = Path.Combine(_dest, Path.GetFileName(orginalPath));
                     File.Copy(orginalPath, _pathToSave, true);
 
                 }
@@ -426,7 +426,7 @@ namespace MyScoreCraft
             comboBoxGUILayout.Items.Clear();
 
             checkedListBoxModules.Items.Clear();
-            string[] d = Directory.GetFiles("configs\\");
+            string[] d = Directory.GetFiles("configs");
             foreach (string p in d)
             {
                 if (p.Contains(".xml"))
@@ -435,7 +435,7 @@ namespace MyScoreCraft
                     comboBoxDefault.Items.Add(Path.GetFileNameWithoutExtension(p));
                 }
             }
-            d = Directory.GetFiles("gui\\");
+            d = Directory.GetFiles("gui");
             foreach (string p in d)
             {
                 if (p.Contains(".xml"))
@@ -443,7 +443,7 @@ namespace MyScoreCraft
                     comboBoxGUILayout.Items.Add(Path.GetFileNameWithoutExtension(p));
                 }
             }
-            d = Directory.GetFiles("modules\\");
+            d = Directory.GetFiles("modules");
             foreach (string p in d)
             {
                 if (p.Contains(".xml"))
