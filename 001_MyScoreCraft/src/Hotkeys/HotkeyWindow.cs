@@ -6,9 +6,9 @@ using System.Windows.Forms;
 namespace Hotkeys
 {
   /// <summary>
-  /// An invisible window that holds global hotkeys and reports their WM_HOTKEY.
+  /// A window, never shown, that holds global hotkeys and reports their WM_HOTKEY.
   /// </summary>
-  public class HotkeyWindow : NativeWindow, IDisposable
+  public class HotkeyWindow : Control
   {
     private const int WM_HOTKEY = 0x0312;
 
@@ -27,18 +27,16 @@ namespace Hotkeys
 
     public HotkeyWindow()
     {
-      CreateParams cp = new CreateParams();
-      cp.Caption = "Hotkeys";
-      CreateHandle(cp);
+      CreateHandle();
     }
 
     /// <summary>
     /// Registers modifiers + key under id; false when another window holds the combination.
     /// </summary>
-    public bool Register(int id, ModifierKeys modifiers, Keys key)
+    public bool Register(int id, Hotkeys.ModifierKeys modifiers, Keys key)
     {
       Helper.Logging.Log("Registering hotkey " + id + ": " + modifiers + " + " + key + ".", "HotkeyWindow::Register", "logging");
-      if (!RegisterHotKey(Handle, id, (uint)(modifiers | ModifierKeys.NoRepeat), (uint)key))
+      if (!RegisterHotKey(Handle, id, (uint)(modifiers | Hotkeys.ModifierKeys.NoRepeat), (uint)key))
       {
         Helper.Logging.Log("Couldn't register hotkey " + id + ": " + modifiers + " + " + key + ".", "HotkeyWindow::Register", "error");
         return false;
@@ -56,14 +54,14 @@ namespace Hotkeys
       base.WndProc(ref m);
     }
 
-    public void Dispose()
+    protected override void Dispose(bool disposing)
     {
       foreach (int id in ids)
       {
         UnregisterHotKey(Handle, id);
       }
       ids.Clear();
-      DestroyHandle();
+      base.Dispose(disposing);
     }
   }
 }

@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MyScoreCraft;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MyScoreCraft.Tests
+{
+    /// <summary>
+    /// A copy of the program's output folder (configs, gui, images, ...) as working folder, as the program is started.
+    /// </summary>
+    public sealed class Workspace : IDisposable
+    {
+        public readonly string Dir;
+        private readonly string old = Directory.GetCurrentDirectory();
+
+        public Workspace()
+        {
+            string from = AppDomain.CurrentDomain.BaseDirectory;
+            Dir = Path.Combine(Path.GetTempPath(), "msc-" + Guid.NewGuid().ToString("N"));
+            foreach (string folder in new[] { "configs", "gui", "modules", "images", "sounds" })
+            {
+                Directory.CreateDirectory(Path.Combine(Dir, folder));
+                foreach (string f in Directory.GetFiles(Path.Combine(from, folder)))
+                    File.Copy(f, Path.Combine(Dir, folder, Path.GetFileName(f)));
+            }
+            Directory.CreateDirectory(Path.Combine(Dir, "database"));
+            File.Copy(Path.Combine(from, "general.xml"), Path.Combine(Dir, "general.xml"));
+            Directory.SetCurrentDirectory(Dir);
+            GlobalHelper.reschanged = true;
+        }
+
+        public string Log => File.Exists("debug.txt") ? File.ReadAllText("debug.txt") : "";
+
+        /// <summary>Changes one node of configs/default.xml.</summary>
+        public void SetLayout(string xpath, string value, string layout = "default")
+        {
+            var doc = new System.Xml.XmlDocument();
+            string path = Path.Combine("configs", layout + ".xml");
+            doc.Load(path);
+            doc.SelectSingleNode(xpath).InnerText = value;
+            doc.Save(path);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            Directory.SetCurrentDirectory(old);
+            try { Directory.Delete(Dir, true); } catch (IOException) { }
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal dialogs that open while an action runs, as a user would.
+    /// </summary>
+    public static class Ui
+    {
+        public static T Get<T>(object o, string field) =>
+            (T)o.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+        public static object Call(object o, string method, params object[] args) =>
+            o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+
+        public static void Click(object form, string button) => Call(form, button + "_Click", null, EventArgs.Empty);
+
+        /// <summary>Clicks a button as the mouse would, on whatever tab page it stands.</summary>
+        public static void Press(Control button) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] { EventArgs.Empty });
+
+        public static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        /// <summary>Runs action; a message box is closed (its caption recorded), a file dialog gets file.</summary>
+        public static List<string> Answer(Action action, string file = null)
+        {
+            var seen = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 700 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                {
+                    seen.Add(f.Text);
+                    if (f.GetType().Name == "MessageBoxForm") { f.Close(); continue; }
+                    All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    All(f).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                }
+                timer.Start();
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control x in c.Controls) { yield return x; foreach (Control y in All(x)) yield return y; }
+        }
+    }
+}
