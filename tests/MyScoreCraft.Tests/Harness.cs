@@ -87,14 +87,18 @@ namespace MyScoreCraft.Tests
             timer.Tick += (s, e) =>
             {
                 timer.Stop();
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                try
                 {
-                    seen.Add(f.Text);
-                    if (f.GetType().Name == "MessageBoxForm") { f.Close(); continue; }
-                    All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                    All(f).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToList())
+                    {
+                        seen.Add(f.Text);
+                        if (f.GetType().Name == "MessageBoxForm") { f.Close(); continue; }
+                        All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        All(f).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                    }
                 }
-                timer.Start();
+                catch (InvalidOperationException) { } // a dialog that is still opening: the next tick answers it
+                finally { timer.Start(); }
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); }
