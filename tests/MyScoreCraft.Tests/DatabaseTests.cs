@@ -69,7 +69,7 @@ namespace MyScoreCraft.Tests
             using (var ws = new Workspace())
             {
                 File.WriteAllText("players.txt", "1,Alpha,0\n2,-1,1\n3,Gamma,1\n");
-                Program.main = new MainScreen();
+                ws.Main();
                 var settings = new formSettings();
                 settings.Show();
                 Get<TextBox>(settings, "textBoxAutoUpdate").Text = new Uri(Path.Combine(ws.Dir, "players.txt")).AbsoluteUri;
@@ -86,7 +86,7 @@ namespace MyScoreCraft.Tests
             {
                 string file = RunDatabaseCreator("1,Alpha,1\n2,Bravo,7\n", out _);
                 UseDatabase(ws, file, "", false, "");
-                var main = new MainScreen();
+                var main = ws.Main();
                 var name1 = Get<TextBox>(main, "textBoxName1");
                 Assert.Equal(new[] { "Alpha", "Bravo" }, name1.AutoCompleteCustomSource.Cast<string>().OrderBy(n => n));
                 Assert.Same(name1.AutoCompleteCustomSource, Get<TextBox>(main, "textBoxName2").AutoCompleteCustomSource);
@@ -108,7 +108,7 @@ namespace MyScoreCraft.Tests
                 string old = DateTime.Today.AddDays(-7).ToString("yyyy-MM-dd");
                 UseDatabase(ws, file, new Uri(Path.Combine(ws.Dir, "new.txt")).AbsoluteUri, true, old);
 
-                var main = new MainScreen();
+                var main = ws.Main();
                 Assert.Contains("Delta", Get<TextBox>(main, "textBoxName1").AutoCompleteCustomSource.Cast<string>());
                 Assert.Equal(1, Players(file)["Alpha"]);
                 var layout = new LayoutSettings("configs/default.xml");
@@ -126,11 +126,11 @@ namespace MyScoreCraft.Tests
                 File.WriteAllText("new.txt", "2,Delta,0\n");
                 string recent = DateTime.Today.AddDays(-6).ToString("yyyy-MM-dd");
                 UseDatabase(ws, file, new Uri(Path.Combine(ws.Dir, "new.txt")).AbsoluteUri, true, recent);
-                new MainScreen();
+                ws.Main();
                 Assert.Equal(new[] { "Alpha" }, Players(file).Keys);
 
                 UseDatabase(ws, file, new Uri(Path.Combine(ws.Dir, "missing.txt")).AbsoluteUri, true, "");
-                new MainScreen();
+                ws.Main();
                 Assert.Equal(new[] { "Alpha" }, Players(file).Keys);
                 Assert.Contains("[error] formSettings::fillDatabase: Couldn't read the source", ws.Log);
                 var layout = new LayoutSettings("configs/default.xml");

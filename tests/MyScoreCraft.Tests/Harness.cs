@@ -36,6 +36,17 @@ namespace MyScoreCraft.Tests
             GlobalHelper.reschanged = true;
         }
 
+        private readonly List<MainScreen> mains = new List<MainScreen>();
+
+        /// <summary>Starts the main window as Program.Main does; Dispose closes it (its hotkeys are let go).</summary>
+        public MainScreen Main()
+        {
+            var main = new MainScreen();
+            Program.main = main;
+            mains.Add(main);
+            return main;
+        }
+
         public string Log => File.Exists("debug.txt") ? File.ReadAllText("debug.txt") : "";
 
         /// <summary>Changes one node of configs/default.xml.</summary>
@@ -50,6 +61,7 @@ namespace MyScoreCraft.Tests
 
         public void Dispose()
         {
+            foreach (MainScreen main in mains) Ui.Call(main, "MainScreen_FormClosing", null, null);
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             Directory.SetCurrentDirectory(old);
             try { Directory.Delete(Dir, true); } catch (IOException) { }
@@ -83,27 +95,32 @@ namespace MyScoreCraft.Tests
         public static List<string> Answer(Action action, string file = null)
         {
             var seen = new List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 700 };
-            timer.Tick += (s, e) =>
+            // two timers: Mono fires no timer again while its tick runs, and a file dialog may ask back
+            var files = new System.Windows.Forms.Timer { Interval = 700 };
+            var boxes = new System.Windows.Forms.Timer { Interval = 300 };
+            Func<Form, bool> isBox = f => f.GetType().Name == "MessageBoxForm";
+            boxes.Tick += (s, e) =>
             {
-                timer.Stop();
-                try
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToList())
-                    {
-                        seen.Add(f.Text);
-                        if (f.GetType().Name == "MessageBoxForm") { f.Close(); continue; }
-                        All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                        All(f).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
-                    }
-                }
-                catch (InvalidOperationException) { } // a dialog that is still opening: the next tick answers it
-                finally { timer.Start(); }
+                foreach (Form f in Modal().Where(isBox)) { seen.Add(f.Text); f.Close(); }
             };
-            timer.Start();
-            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            files.Tick += (s, e) =>
+            {
+                files.Stop();
+                foreach (Form f in Modal().Where(f => !isBox(f)))
+                {
+                    seen.Add(f.Text);
+                    All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    All(f).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                }
+                files.Start();
+            };
+            files.Start();
+            boxes.Start();
+            try { action(); } finally { files.Dispose(); boxes.Dispose(); }
             return seen;
         }
+
+        static List<Form> Modal() => Application.OpenForms.Cast<Form>().Where(x => x.Modal && x.Visible).ToList();
 
         static IEnumerable<Control> All(Control c)
         {

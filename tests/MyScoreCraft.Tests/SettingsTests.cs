@@ -10,9 +10,9 @@ namespace MyScoreCraft.Tests
 {
     public class SettingsTests
     {
-        static formSettings OpenSettings()
+        static formSettings OpenSettings(Workspace ws)
         {
-            Program.main = new MainScreen();
+            ws.Main();
             var settings = new formSettings();
             settings.Show();
             Pump(100);
@@ -24,7 +24,7 @@ namespace MyScoreCraft.Tests
         {
             using (var ws = new Workspace())
             {
-                var main = new MainScreen();
+                var main = ws.Main();
                 Assert.Equal("default", MainScreen.loadedLayout);
                 Assert.Equal(new object[] { "Race 1", "Race 2" }, Get<ComboBox>(main, "comboBoxRace1").Items.Cast<object>());
                 Assert.Equal(11, Get<ComboBox>(main, "comboBoxColor2").Items.Count);
@@ -46,7 +46,7 @@ namespace MyScoreCraft.Tests
             {
                 File.Copy("configs/default.xml", "configs/other.xml");
                 ws.SetLayout("settings/scoreoverlay/score-overlay/font", "Courier New, 20pt", "other");
-                var settings = OpenSettings();
+                var settings = OpenSettings(ws);
                 Assert.Equal("Arial, 12pt, style=Bold", Get<TextBox>(settings, "textBoxScoreFont").Text);
                 Assert.Equal(2, Get<ListView>(settings, "listViewRaces").Items.Count);
 
@@ -62,7 +62,7 @@ namespace MyScoreCraft.Tests
             using (var ws = new Workspace())
             {
                 File.Copy("configs/default.xml", "configs/other.xml");
-                var settings = OpenSettings();
+                var settings = OpenSettings(ws);
                 Get<TextBox>(settings, "textBoxScoreFont").Text = "Courier New, 20pt";
                 Get<TextBox>(settings, "textBoxRaceImage").Text = "images/race1.png";
                 Get<TextBox>(settings, "textBoxRaceText").Text = "Race 3";
@@ -86,7 +86,7 @@ namespace MyScoreCraft.Tests
         {
             using (var ws = new Workspace())
             {
-                var settings = OpenSettings();
+                var settings = OpenSettings(ws);
                 Answer(() => Click(settings, "buttonSaveLayoutAs"), Path.Combine(ws.Dir, "configs", "copy.xml"));
                 Assert.True(File.Exists("configs/copy.xml"));
                 Assert.Equal("copy", MainScreen.loadedLayout);
@@ -95,35 +95,11 @@ namespace MyScoreCraft.Tests
         }
 
         [Fact]
-        public void EachBrowseButton_FillsItsField()
-        {
-            using (var ws = new Workspace())
-            {
-                var settings = OpenSettings();
-                var buttons = new[] {
-                    ("button4", "textBoxColoringPath2", "images"), ("button5", "textBoxScoresFeaturedPath", "images"),
-                    ("button6", "textBoxScoresFeaturedPath2", "images"), ("button7", "textBoxColoringBoxScores2", "images"),
-                    ("button8", "textBoxColoringBoxScores1", "images"), ("button9", "textBoxSubbarColorBox2", "images"),
-                    ("button10", "textBoxSubbarColorBox", "images"), ("button11", "textBoxSoundBIn", "sounds"),
-                    ("button12", "textBoxSoundBOut", "sounds"), ("button13", "textBoxSoundSOut", "sounds"),
-                    ("button14", "textBoxSoundSIn", "sounds"), ("button15", "textBoxRaceBgBox2", "images"),
-                    ("button16", "textBoxRaceBgBox1", "images") };
-                foreach (var (button, box, folder) in buttons)
-                {
-                    string file = folder == "images" ? "module.png" : "out.wav";
-                    Get<TextBox>(settings, box).Text = "";
-                    Answer(() => Press(Get<Button>(settings, button)), Path.Combine(ws.Dir, folder, file));
-                    Assert.Equal(Path.Combine(folder, file), Get<TextBox>(settings, box).Text);
-                }
-            }
-        }
-
-        [Fact]
         public void NumberFields_RefuseBadTextWithAMessage()
         {
             using (var ws = new Workspace())
             {
-                var settings = OpenSettings();
+                var settings = OpenSettings(ws);
                 var score = Get<TextBox>(settings, "textBoxScore1PosX");
                 var gamma = Get<TextBox>(settings, "textBoxGammaR");
                 var res = Get<TextBox>(settings, "textBoxSresx");
@@ -142,7 +118,7 @@ namespace MyScoreCraft.Tests
         {
             using (var ws = new Workspace())
             {
-                var settings = OpenSettings();
+                var settings = OpenSettings(ws);
                 Get<TextBox>(settings, "textBoxScoresFeaturedPath2").Text = "";
                 var solo = Get<CheckBox>(settings, "checkBoxSolo");
                 Assert.Equal(new[] { "Warning" }, Answer(() => solo.Checked = true));

@@ -63,7 +63,7 @@ namespace MyScoreCraft
         {
             //creates a new player database, filled from the source when there is one
             Helper.Logging.Log("Database creating.", "formSettings::createDB_Click", "logging");
-            saveFileDialog1.InitialDirectory = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "database");
+            saveFileDialog1.InitialDirectory = Path.Combine(Directory.GetCurrentDirectory(), "database");
             saveFileDialog1.Filter = "Database files (.sqlite)|*.sqlite";
             saveFileDialog1.FilterIndex = 1;
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
