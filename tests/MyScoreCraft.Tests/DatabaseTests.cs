@@ -37,6 +37,8 @@ namespace MyScoreCraft.Tests
             Console.SetIn(new StringReader(""));
             try { Assembly.Load("DatabaseCreator").EntryPoint.Invoke(null, new object[] { new string[0] }); }
             finally { Console.SetOut(oldOut); }
+            GC.Collect(); // as at the end of its own process: its undisposed command lets go of the file
+            GC.WaitForPendingFinalizers();
             printed = output.ToString();
             return Directory.GetFiles(".", "*.sqlite").Single();
         }

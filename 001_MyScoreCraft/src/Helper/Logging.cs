@@ -5,8 +5,6 @@ namespace Helper
 {
     public static class Logging
     {
-        private static readonly object locker = new object();
-
         /// <summary>
         /// Appends one line to the log file (Program.logfile).
         /// </summary>
@@ -15,18 +13,8 @@ namespace Helper
         /// <param name="level">logging, warning, error or fatal</param>
         public static void Log(string text, string where, string level)
         {
-            lock (locker)
-            {
-                try
-                {
-                    File.AppendAllText(MyScoreCraft.Program.logfile,
-                        DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " [" + level + "] " + where + ": " + text + Environment.NewLine);
-                }
-                catch (IOException)
-                {
-                    // the log must never stop the program
-                }
-            }
+            File.AppendAllText(MyScoreCraft.Program.logfile,
+                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " [" + level + "] " + where + ": " + text + Environment.NewLine);
         }
     }
 }

@@ -8,10 +8,12 @@ namespace MyScoreCraft
 {
     public partial class formSettings : Form
     {
-        private void browse(TextBox box, string folder, string filter)
+        // "..." of an image (images/, .png) or a sound (sounds/, .wav)
+        private void browse(TextBox box, string folder, string what, string where)
         {
+            Helper.Logging.Log(what + " changing", "formSettings::" + where, "logging");
             openFileDialogImages.InitialDirectory = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), folder);
-            openFileDialogImages.Filter = filter;
+            openFileDialogImages.Filter = folder == "images" ? "Image files (.png)|*.png" : "Sound files (.wav)|*.wav";
             openFileDialogImages.FilterIndex = 1;
             openFileDialogImages.FileName = Path.GetFileName(box.Text);
             if (openFileDialogImages.FileName != "")
@@ -22,31 +24,19 @@ namespace MyScoreCraft
             }
         }
 
-        private void browseImage(TextBox box, string what, string where)
-        {
-            Helper.Logging.Log(what + " changing", "formSettings::" + where, "logging");
-            browse(box, "images", "Image files (.png)|*.png");
-        }
-
-        private void browseSound(TextBox box, string what, string where)
-        {
-            Helper.Logging.Log(what + " changing", "formSettings::" + where, "logging");
-            browse(box, "sounds", "Sound files (.wav)|*.wav");
-        }
-
-        private void button4_Click_1(object sender, EventArgs e) { browseImage(textBoxColoringPath2, "Coloring box 2", "button4_Click_1"); }
-        private void button5_Click(object sender, EventArgs e) { browseImage(textBoxScoresFeaturedPath, "Featured score image 1", "button5_Click"); }
-        private void button6_Click(object sender, EventArgs e) { browseImage(textBoxScoresFeaturedPath2, "Featured score image 2", "button6_Click"); }
-        private void button7_Click(object sender, EventArgs e) { browseImage(textBoxColoringBoxScores2, "Score coloring box 2", "button7_Click"); }
-        private void button8_Click(object sender, EventArgs e) { browseImage(textBoxColoringBoxScores1, "Score coloring box 1", "button8_Click"); }
-        private void button9_Click(object sender, EventArgs e) { browseImage(textBoxSubbarColorBox2, "Subbar coloring box 2", "button9_Click"); }
-        private void button10_Click(object sender, EventArgs e) { browseImage(textBoxSubbarColorBox, "Subbar coloring box 1", "button10_Click"); }
-        private void button11_Click(object sender, EventArgs e) { browseSound(textBoxSoundBIn, "Scoreboard sound in", "button11_Click"); }
-        private void button12_Click(object sender, EventArgs e) { browseSound(textBoxSoundBOut, "Scoreboard sound out", "button12_Click"); }
-        private void button13_Click(object sender, EventArgs e) { browseSound(textBoxSoundSOut, "Subbar sound out", "button13_Click"); }
-        private void button14_Click(object sender, EventArgs e) { browseSound(textBoxSoundSIn, "Subbar sound in", "button14_Click"); }
-        private void button15_Click(object sender, EventArgs e) { browseImage(textBoxRaceBgBox2, "Race background box 2", "button15_Click"); }
-        private void button16_Click(object sender, EventArgs e) { browseImage(textBoxRaceBgBox1, "Race background box 1", "button16_Click"); }
+        private void button4_Click_1(object sender, EventArgs e) { browse(textBoxColoringPath2, "images", "Coloring box 2", "button4_Click_1"); }
+        private void button5_Click(object sender, EventArgs e) { browse(textBoxScoresFeaturedPath, "images", "Featured score image 1", "button5_Click"); }
+        private void button6_Click(object sender, EventArgs e) { browse(textBoxScoresFeaturedPath2, "images", "Featured score image 2", "button6_Click"); }
+        private void button7_Click(object sender, EventArgs e) { browse(textBoxColoringBoxScores2, "images", "Score coloring box 2", "button7_Click"); }
+        private void button8_Click(object sender, EventArgs e) { browse(textBoxColoringBoxScores1, "images", "Score coloring box 1", "button8_Click"); }
+        private void button9_Click(object sender, EventArgs e) { browse(textBoxSubbarColorBox2, "images", "Subbar coloring box 2", "button9_Click"); }
+        private void button10_Click(object sender, EventArgs e) { browse(textBoxSubbarColorBox, "images", "Subbar coloring box 1", "button10_Click"); }
+        private void button11_Click(object sender, EventArgs e) { browse(textBoxSoundBIn, "sounds", "Scoreboard sound in", "button11_Click"); }
+        private void button12_Click(object sender, EventArgs e) { browse(textBoxSoundBOut, "sounds", "Scoreboard sound out", "button12_Click"); }
+        private void button13_Click(object sender, EventArgs e) { browse(textBoxSoundSOut, "sounds", "Subbar sound out", "button13_Click"); }
+        private void button14_Click(object sender, EventArgs e) { browse(textBoxSoundSIn, "sounds", "Subbar sound in", "button14_Click"); }
+        private void button15_Click(object sender, EventArgs e) { browse(textBoxRaceBgBox2, "images", "Race background box 2", "button15_Click"); }
+        private void button16_Click(object sender, EventArgs e) { browse(textBoxRaceBgBox1, "images", "Race background box 1", "button16_Click"); }
 
         private void textBoxDouble_TextChanged(object sender, EventArgs e)
         {
