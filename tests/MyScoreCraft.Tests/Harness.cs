@@ -20,6 +20,14 @@ namespace MyScoreCraft.Tests
         public readonly string Dir;
         private readonly string old = Directory.GetCurrentDirectory();
 
+        static Workspace()
+        {
+            // no sound card here: Mono's player spins forever on a missing ALSA device, so the sounds go to ALSA's null device
+            string alsa = Path.Combine(Path.GetTempPath(), "msc-null-asound.conf");
+            File.WriteAllText(alsa, "pcm.!default { type null }\n");
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", alsa);
+        }
+
         public Workspace()
         {
             string from = AppDomain.CurrentDomain.BaseDirectory;

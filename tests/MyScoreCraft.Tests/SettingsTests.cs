@@ -24,6 +24,12 @@ namespace MyScoreCraft.Tests
         {
             using (var ws = new Workspace())
             {
+                // a general configuration that lacks a node stops the start instead of running half loaded
+                string general = File.ReadAllText("general.xml");
+                File.WriteAllText("general.xml", general.Replace("<position id=\"x\">100</position>", ""));
+                Assert.Throws<ApplicationException>(() => GeneralSettings.loadConfig());
+                File.WriteAllText("general.xml", general);
+
                 var main = ws.Main();
                 Assert.Equal("default", MainScreen.loadedLayout);
                 Assert.Equal(new object[] { "Race 1", "Race 2" }, Get<ComboBox>(main, "comboBoxRace1").Items.Cast<object>());
@@ -46,13 +52,17 @@ namespace MyScoreCraft.Tests
             {
                 File.Copy("configs/default.xml", "configs/other.xml");
                 ws.SetLayout("settings/scoreoverlay/score-overlay/font", "Courier New, 20pt", "other");
+                File.WriteAllText("configs/default.xml", File.ReadAllText("configs/default.xml").Replace("<modules>", "<modules><load>sponsor</load>"));
                 var settings = OpenSettings(ws);
+                var modules = Get<CheckedListBox>(settings, "checkedListBoxModules");
+                Assert.Equal(new[] { "sponsor" }, modules.CheckedItems.Cast<string>());
                 Assert.Equal("Arial, 12pt, style=Bold", Get<TextBox>(settings, "textBoxScoreFont").Text);
                 Assert.Equal(2, Get<ListView>(settings, "listViewRaces").Items.Count);
 
                 Get<ComboBox>(settings, "comboBoxLayout").SelectedItem = "other";
                 Assert.Equal("Courier New, 20pt", Get<TextBox>(settings, "textBoxScoreFont").Text);
                 Assert.Equal("760", Get<TextBox>(settings, "textBoxScoreStartX").Text);
+                Assert.Empty(modules.CheckedItems);
             }
         }
 
@@ -95,6 +105,26 @@ namespace MyScoreCraft.Tests
         }
 
         [Fact]
+        public void PickedFiles_AreCopiedIntoTheirFolder_OrKeptWhole()
+        {
+            using (var ws = new Workspace())
+            {
+                var settings = OpenSettings(ws);
+                string outside = Path.Combine(Path.GetTempPath(), "msc-" + Guid.NewGuid().ToString("N") + ".png");
+                File.Copy("images/race1.png", outside);
+                try
+                {
+                    Assert.Equal(Path.Combine("images", Path.GetFileName(outside)), settings.GetWithoutMe(outside, "images"));
+                    Assert.True(File.Exists(Path.Combine("images", Path.GetFileName(outside))));
+                    string kept = null;
+                    Assert.Empty(Answer(() => kept = settings.GetWithoutMe(outside)));
+                    Assert.Equal(outside, kept);
+                }
+                finally { File.Delete(outside); }
+            }
+        }
+
+        [Fact]
         public void NumberFields_RefuseBadTextWithAMessage()
         {
             using (var ws = new Workspace())
@@ -110,6 +140,9 @@ namespace MyScoreCraft.Tests
                 Assert.Equal("1", gamma.Text);
                 Assert.Equal(new[] { "Warning" }, Answer(() => res.Text = "0"));
                 Assert.Equal("1", res.Text);
+                var fadeIn = Get<TextBox>(settings, "textBoxInScore");
+                Assert.Equal(new[] { "Warning" }, Answer(() => fadeIn.Text = ""));
+                Assert.Equal("0", fadeIn.Text);
             }
         }
 

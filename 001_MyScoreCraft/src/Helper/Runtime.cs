@@ -21,7 +21,7 @@ namespace Helper
         #region GETTER
         public int get_seconds()
         {
-            return stopWatch.Elapsed.Seconds;
+            return (int)stopWatch.Elapsed.TotalSeconds;
         }
         public int get_milliseconds()
         {

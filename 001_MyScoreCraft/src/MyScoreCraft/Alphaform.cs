@@ -117,6 +117,7 @@ namespace MyScoreCraft {
             oldLocation.X = this.Location.X;
             oldLocation.Y = this.Location.Y;
         }
+        if (0x232 == m.Msg) movedonce = false; // WM_EXITSIZEMOVE: the next drag starts anew
         base.WndProc(ref m);
     }
 
@@ -228,7 +229,7 @@ namespace MyScoreCraft {
         Helper.Logging.Log("Slidetimer initialized.", "AlphaForm::Show", "logging");
         slimer.Enabled = true;
         trans = 0;
-        SetBitmap(new Bitmap(nbitmap), trans);
+        using (Bitmap copy = new Bitmap(nbitmap)) SetBitmap(copy, trans);
         base.Show();
         state = 1;
         slimer.Start();
@@ -368,7 +369,7 @@ namespace MyScoreCraft {
             NewBmpG.DrawImage(ImBmp, 0, originaly - posy, ImBmp.Width, ImBmp.Height);
 
           if (!(timeToShowTemp > 25))
-            NewBmp = new Bitmap(nbitmap);
+            { NewBmp.Dispose(); NewBmp = new Bitmap(nbitmap); }
 
           posx = posx + newx;
           posy = posy + newy;
@@ -376,6 +377,7 @@ namespace MyScoreCraft {
 
           timeToShowTemp = timeToShowTemp - 25;
           SetBitmap(NewBmp, 255);
+          NewBmp.Dispose();
           if (!this.Visible) base.Show();
 
           imer.Interval = 25;
@@ -458,6 +460,7 @@ namespace MyScoreCraft {
 
           timeToHideTemp = timeToHideTemp - 25;
           SetBitmap(NewBmp, 255);
+          NewBmp.Dispose();
           if (!this.Visible) base.Show();
 
           imer.Interval = 25;
@@ -597,7 +600,7 @@ namespace MyScoreCraft {
 
           timeToShowTemp = timeToShowTemp - 25;
           trans = (byte)(trans + newt);
-          SetBitmap(new Bitmap(nbitmap), trans);
+          using (Bitmap copy = new Bitmap(nbitmap)) SetBitmap(copy, trans);
           slimer.Interval = 25;
           slimer.Start();
         }else {
@@ -643,7 +646,7 @@ namespace MyScoreCraft {
 
           timeToHideTemp = timeToHideTemp - 25;
           trans = (byte)(trans + newt);
-          SetBitmap(new Bitmap(nbitmap), trans);
+          using (Bitmap copy = new Bitmap(nbitmap)) SetBitmap(copy, trans);
           slimer.Interval = 25;
           slimer.Start();
         }else {
@@ -694,6 +697,7 @@ namespace MyScoreCraft {
 
           timeToShowTemp = timeToShowTemp - 25;
           SetBitmap(NewBmp, 255);
+          NewBmp.Dispose();
           if (!this.Visible) base.Show();
 
           rimer.Interval = 25;
@@ -755,6 +759,7 @@ namespace MyScoreCraft {
 
           timeToHideTemp = timeToHideTemp - 25;
           SetBitmap(NewBmp, 255);
+          NewBmp.Dispose();
 
           rimer.Interval = 25;
           rimer.Start();
@@ -844,7 +849,7 @@ namespace MyScoreCraft {
     /// <summary>
     /// Haelt die Timer an und gibt die Ressourcen frei.
     /// </summary>
-    public void Dispose()
+    protected override void Dispose(bool disposing)
     {
       this.timer.Stop();
       this.rimer.Stop();
@@ -864,7 +869,8 @@ namespace MyScoreCraft {
       {
         this.endSound.Dispose();
       }
-      base.Dispose();
+      this.timer.Dispose(); this.rimer.Dispose(); this.slimer.Dispose(); this.imer.Dispose(); this.ontop.Dispose();
+      base.Dispose(disposing);
     }
 
     protected override CreateParams CreateParams

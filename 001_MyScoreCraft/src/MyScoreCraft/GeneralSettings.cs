@@ -50,10 +50,12 @@ namespace MyScoreCraft
             catch (System.IO.FileNotFoundException)
             {
                 Helper.Logging.Log("Couldn't find the general configuration " + gPath + ".", "GeneralSettings::loadConfig", "fatal");
+                throw new ApplicationException("Couldn't find the general configuration " + gPath + ".");
             }
             catch (NullReferenceException)
             {
-                Helper.Logging.Log("Couldn't load node.", "GeneralSettings::loadConfig", "error");
+                Helper.Logging.Log("Couldn't load node.", "GeneralSettings::loadConfig", "fatal");
+                throw new ApplicationException("Couldn't load a node of the general configuration " + gPath + ".");
             }
             Helper.Logging.Log("General configuration loaded.", "GeneralSettings::loadConfig", "logging");
         }

@@ -274,7 +274,7 @@ namespace MyScoreCraft
                 using (SQLiteConnection sql = new SQLiteConnection("Data Source=" + db.path))
                 {
                     sql.Open();
-                    SQLiteCommand command = new SQLiteCommand(sql);
+                    using SQLiteCommand command = new SQLiteCommand(sql);
                     command.CommandText = "SELECT name, race FROM player";
                     using (SQLiteDataReader reader = command.ExecuteReader())
                     {
@@ -306,7 +306,7 @@ namespace MyScoreCraft
 
         private void buttonSettings_Click(object sender, EventArgs e)
         {
-            formSettings settings = new formSettings();
+            using formSettings settings = new formSettings();
             settings.ShowDialog(this);
         }
 

@@ -247,8 +247,8 @@ namespace MyScoreCraft {
             if (saveFileDialog1.ShowDialog() == DialogResult.OK) {
                 string name = saveFileDialog1.FileName;
                 LayoutSettings des = design;
-                string temp2 = name.Remove(0, (Directory.GetCurrentDirectory() + "configs\\").Length + 1);
-                temp2 = temp2.Remove(temp2.IndexOf(".xml"), 4);
+                string temp2 = Path.GetFileName(name);
+                temp2 = Path.GetFileNameWithoutExtension(temp2);
                 des.set_path(name);
                 des.saveConfig();
                 design = des;

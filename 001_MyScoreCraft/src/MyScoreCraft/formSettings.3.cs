@@ -32,7 +32,9 @@ namespace MyScoreCraft
             iurl.Clear();
             rtext.Clear();
             listViewRaces.Items.Clear();
+            listViewRaces.SmallImageList.Images.Clear();
             checkedListBoxModules.ClearSelected();
+            for (int i = 0; i < checkedListBoxModules.Items.Count; i++) checkedListBoxModules.SetItemChecked(i, false);
             LayoutSettings.resolution rs = design.get_resolution();
             try
             {

@@ -2015,7 +2015,7 @@ namespace MyScoreCraft
 			this.textBoxRace2Y.Size = new System.Drawing.Size(100, 20);
 			this.textBoxRace2Y.TabIndex = 31;
 			this.textBoxRace2Y.Text = "0";
-			this.textBoxRace2Y.Validated += new System.EventHandler(this.textBoxInt_TextChanged);
+			this.textBoxRace2Y.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// textBoxRace2X
 			// 
@@ -2051,7 +2051,7 @@ namespace MyScoreCraft
 			this.textBoxRace1Y.Size = new System.Drawing.Size(100, 20);
 			this.textBoxRace1Y.TabIndex = 27;
 			this.textBoxRace1Y.Text = "0";
-			this.textBoxRace1Y.Validated += new System.EventHandler(this.textBoxInt_TextChanged);
+			this.textBoxRace1Y.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// textBoxRace1X
 			// 
@@ -3601,6 +3601,7 @@ namespace MyScoreCraft
 			this.textBoxAniSubY.Size = new System.Drawing.Size(115, 20);
 			this.textBoxAniSubY.TabIndex = 11;
 			this.textBoxAniSubY.Text = "0";
+			this.textBoxAniSubY.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// label92
 			// 
@@ -3618,6 +3619,7 @@ namespace MyScoreCraft
 			this.textBoxAniSubX.Size = new System.Drawing.Size(111, 20);
 			this.textBoxAniSubX.TabIndex = 9;
 			this.textBoxAniSubX.Text = "0";
+			this.textBoxAniSubX.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// label93
 			// 
@@ -3635,6 +3637,7 @@ namespace MyScoreCraft
 			this.textBoxAniSubStay.Size = new System.Drawing.Size(79, 20);
 			this.textBoxAniSubStay.TabIndex = 7;
 			this.textBoxAniSubStay.Text = "0";
+			this.textBoxAniSubStay.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// textBoxAniSubout
 			// 
@@ -3643,6 +3646,7 @@ namespace MyScoreCraft
 			this.textBoxAniSubout.Size = new System.Drawing.Size(79, 20);
 			this.textBoxAniSubout.TabIndex = 6;
 			this.textBoxAniSubout.Text = "0";
+			this.textBoxAniSubout.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// label94
 			// 
@@ -3669,6 +3673,7 @@ namespace MyScoreCraft
 			this.textBoxAniSubin.Size = new System.Drawing.Size(79, 20);
 			this.textBoxAniSubin.TabIndex = 2;
 			this.textBoxAniSubin.Text = "0";
+			this.textBoxAniSubin.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// label98
 			// 
@@ -3729,6 +3734,7 @@ namespace MyScoreCraft
 			this.textBoxStartY.Size = new System.Drawing.Size(115, 20);
 			this.textBoxStartY.TabIndex = 11;
 			this.textBoxStartY.Text = "0";
+			this.textBoxStartY.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// label95
 			// 
@@ -3746,6 +3752,7 @@ namespace MyScoreCraft
 			this.textBoxStartX.Size = new System.Drawing.Size(111, 20);
 			this.textBoxStartX.TabIndex = 9;
 			this.textBoxStartX.Text = "0";
+			this.textBoxStartX.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// label90
 			// 
@@ -3763,6 +3770,7 @@ namespace MyScoreCraft
 			this.textBoxStayScore.Size = new System.Drawing.Size(79, 20);
 			this.textBoxStayScore.TabIndex = 7;
 			this.textBoxStayScore.Text = "0";
+			this.textBoxStayScore.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// textBoxOutScore
 			// 
@@ -3771,6 +3779,7 @@ namespace MyScoreCraft
 			this.textBoxOutScore.Size = new System.Drawing.Size(79, 20);
 			this.textBoxOutScore.TabIndex = 6;
 			this.textBoxOutScore.Text = "0";
+			this.textBoxOutScore.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// label89
 			// 
@@ -3797,6 +3806,7 @@ namespace MyScoreCraft
 			this.textBoxInScore.Size = new System.Drawing.Size(79, 20);
 			this.textBoxInScore.TabIndex = 2;
 			this.textBoxInScore.Text = "0";
+			this.textBoxInScore.TextChanged += new System.EventHandler(this.textBoxInt_TextChanged);
 			// 
 			// label60
 			// 

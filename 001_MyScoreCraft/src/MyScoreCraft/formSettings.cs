@@ -407,6 +407,7 @@ namespace MyScoreCraft
                     File.Copy(orginalPath, _pathToSave, true);
 
                 }
+                if (!_pathToSave.StartsWith(_curDir + Path.DirectorySeparatorChar)) return _pathToSave;
                 return _pathToSave.Substring(_curDir.Length + 1);
             }
             catch
