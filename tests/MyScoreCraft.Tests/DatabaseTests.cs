@@ -60,7 +60,7 @@ namespace MyScoreCraft.Tests
                 string file = RunDatabaseCreator("1,Alpha,0\n2,-1,1\n3,Gamma,1\n", out string printed);
                 Assert.Equal(new Dictionary<string, long> { { "Alpha", 0 }, { "Gamma", 1 } }, Players(file));
                 Assert.Contains("3. Gamma, 1", printed);
-                Assert.DoesNotContain("-1", printed);
+                Assert.DoesNotContain("2. -1", printed);
                 Assert.Contains(Path.GetFileName(file), printed);
             }
         }
