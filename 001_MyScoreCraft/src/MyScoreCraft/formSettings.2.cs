@@ -247,8 +247,7 @@ namespace MyScoreCraft {
             if (saveFileDialog1.ShowDialog() == DialogResult.OK) {
                 string name = saveFileDialog1.FileName;
                 LayoutSettings des = design;
-                string temp2 = Path.GetFileName(name);
-                temp2 = Path.GetFileNameWithoutExtension(temp2);
+                string temp2 = Path.GetFileNameWithoutExtension(name);
                 des.set_path(name);
                 des.saveConfig();
                 design = des;
