@@ -88,7 +88,7 @@ namespace MyScoreCraft {
     /// <param name="m"> die nachrict</param>
     protected override void WndProc(ref Message m)
     {
-        System.Windows.Forms.Form o2 = this.Owner;
+        System.Windows.Forms.Form owner = this.Owner;
         if (0x84 == m.Msg) // WM_NCHITTEST
         {
             try
@@ -103,7 +103,7 @@ namespace MyScoreCraft {
                 // Do nothing
             }
         }
-        if (0x216 == m.Msg && o2 != null) // WM_MOVING
+        if (0x216 == m.Msg && owner != null) // WM_MOVING
         {
             if (!movedonce)
             {
@@ -112,7 +112,7 @@ namespace MyScoreCraft {
                 oldLocation.Y = this.Location.Y;
                 movedonce = true;
             }
-            o2.Location = new Point(o2.Location.X + this.Location.X - oldLocation.X, o2.Location.Y + this.Location.Y - oldLocation.Y);
+            owner.Location = new Point(owner.Location.X + this.Location.X - oldLocation.X, owner.Location.Y + this.Location.Y - oldLocation.Y);
             // Save last location for the next move event
             oldLocation.X = this.Location.X;
             oldLocation.Y = this.Location.Y;
@@ -122,12 +122,12 @@ namespace MyScoreCraft {
     }
 
 
-    #region (Pattern, Keel)
+    #region Timers and animations
 
-    private System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-    private System.Windows.Forms.Timer imer = new System.Windows.Forms.Timer();
-    private System.Windows.Forms.Timer slimer = new System.Windows.Forms.Timer();
-    private System.Windows.Forms.Timer rimer = new System.Windows.Forms.Timer();
+    private System.Windows.Forms.Timer moveTimer = new System.Windows.Forms.Timer();
+    private System.Windows.Forms.Timer imgSliderTimer = new System.Windows.Forms.Timer();
+    private System.Windows.Forms.Timer slideTimer = new System.Windows.Forms.Timer();
+    private System.Windows.Forms.Timer boxTimer = new System.Windows.Forms.Timer();
     private System.Windows.Forms.Timer ontop = new System.Windows.Forms.Timer();
 
     private bool movedonce = false;
@@ -141,14 +141,14 @@ namespace MyScoreCraft {
       Helper.Logging.Log("Calling AlphaForm.", "AlphaForm::AlphaForm", "logging");
       this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
       this.ShowInTaskbar = false;
-      timer.Enabled = false;
-      timer.Tick += new EventHandler(MoveTimer);
-      slimer.Enabled = false;
-      slimer.Tick += new EventHandler(SlideTimer);
-      rimer.Enabled = false;
-      rimer.Tick += new EventHandler(BoxTimer);
-      imer.Enabled = false;
-      imer.Tick += new EventHandler(ImgSlider);
+      moveTimer.Enabled = false;
+      moveTimer.Tick += new EventHandler(MoveTimer);
+      slideTimer.Enabled = false;
+      slideTimer.Tick += new EventHandler(SlideTimer);
+      boxTimer.Enabled = false;
+      boxTimer.Tick += new EventHandler(BoxTimer);
+      imgSliderTimer.Enabled = false;
+      imgSliderTimer.Tick += new EventHandler(ImgSlider);
       if (top)
       {
         ontop.Enabled = true;
@@ -214,7 +214,7 @@ namespace MyScoreCraft {
       if (ani.id == 1)
       {
         Helper.Logging.Log("Movetimer initialized.", "AlphaForm::Show", "logging");
-        timer.Enabled = true;
+        moveTimer.Enabled = true;
         originalx = Location.X;
         originaly = Location.Y;
         posx = Location.X + ani.posx;
@@ -222,17 +222,17 @@ namespace MyScoreCraft {
         Location = new Point(posx, posy);
         base.Show();
         state = 1;
-        timer.Start();
+        moveTimer.Start();
       }
       else if (ani.id == 2)
       {
         Helper.Logging.Log("Slidetimer initialized.", "AlphaForm::Show", "logging");
-        slimer.Enabled = true;
+        slideTimer.Enabled = true;
         trans = 0;
         using (Bitmap copy = new Bitmap(nbitmap)) SetBitmap(copy, trans);
         base.Show();
         state = 1;
-        slimer.Start();
+        slideTimer.Start();
       }
       else if (ani.id == 3)
       {
@@ -240,10 +240,10 @@ namespace MyScoreCraft {
         originalx = nbitmap.Width;
         originaly = nbitmap.Height;
         posx = 1;
-        posy = Convert.ToInt32(originaly / 2);
-        rimer.Enabled = true;
+        posy = originaly / 2;
+        boxTimer.Enabled = true;
         state = 1;
-        rimer.Start();
+        boxTimer.Start();
       }
       else if (ani.id == 4)
       {
@@ -257,9 +257,9 @@ namespace MyScoreCraft {
         {
           posx = originaly; posy = 1;
         }
-        imer.Enabled = true;
+        imgSliderTimer.Enabled = true;
         state = 1;
-        imer.Start();
+        imgSliderTimer.Start();
       }
       else
       {
@@ -282,30 +282,30 @@ namespace MyScoreCraft {
         }
         endSound.Play();
       }
-      timer.Enabled = false;
+      moveTimer.Enabled = false;
       if (ani.id == 1)
       {
         Helper.Logging.Log("Movetimer initialized.", "AlphaForm::Hide", "logging");
         posx = Location.X + ani.posx;
         posy = Location.Y + ani.posy;
         state = 3;
-        timer.Start();
+        moveTimer.Start();
       }
       else if (ani.id == 2)
       {
         Helper.Logging.Log("Slidetimer initialized.", "AlphaForm::Hide", "logging");
         state = 3;
         trans = 0xFF;
-        slimer.Start();
+        slideTimer.Start();
       }
       else if (ani.id == 3)
       {
         Helper.Logging.Log("Boxtimer initialized.", "AlphaForm::Hide", "logging");
         originalx = nbitmap.Width;
         originaly = nbitmap.Height;
-        posx = 0; posy = Convert.ToInt32(originaly / 2);
+        posx = 0; posy = originaly / 2;
         state = 3;
-        rimer.Start();
+        boxTimer.Start();
       }
       else if (ani.id == 4)
       {
@@ -320,9 +320,9 @@ namespace MyScoreCraft {
         {
           posx = originaly; posy = 1;
         }
-        imer.Enabled = true;
+        imgSliderTimer.Enabled = true;
         state = 3;
-        imer.Start();
+        imgSliderTimer.Start();
       }
       else
       {
@@ -339,7 +339,7 @@ namespace MyScoreCraft {
     protected void ImgSlider(object obj, EventArgs ea) {
       if (state == 1) {
         if ((originalx >= posx || originaly >= posy) && timeToShowTemp > 0) {
-          imer.Stop();
+          imgSliderTimer.Stop();
 
           Bitmap ImBmp = new Bitmap(nbitmap);
           if (ani.posx < 0 && ani.posy == 0)
@@ -380,24 +380,24 @@ namespace MyScoreCraft {
           NewBmp.Dispose();
           if (!this.Visible) base.Show();
 
-          imer.Interval = 25;
-          imer.Start();
+          imgSliderTimer.Interval = 25;
+          imgSliderTimer.Start();
         }else {
           state = 2;
-          imer.Stop();
+          imgSliderTimer.Stop();
           if (timeToStayTemp > 0)
           {
-            imer.Start();
+            imgSliderTimer.Start();
           }
           else
           {
-            imer.Enabled = false;
+            imgSliderTimer.Enabled = false;
           }
         }
 
       }else if (state == 2) {
         if (timeToStayTemp > 0) {
-          imer.Stop();
+          imgSliderTimer.Stop();
           state = 3;
           originalx = nbitmap.Width;
           originaly = nbitmap.Height;
@@ -408,17 +408,17 @@ namespace MyScoreCraft {
           {
             posx = originaly; posy = 1;
           }
-          imer.Interval = timeToStayTemp;
-          imer.Start();
+          imgSliderTimer.Interval = timeToStayTemp;
+          imgSliderTimer.Start();
         }else {
-          imer.Stop();
-          imer.Enabled = false;
+          imgSliderTimer.Stop();
+          imgSliderTimer.Enabled = false;
           state = 2;
         }
       }else if (state == 3) {
 
         if ((originalx > posx || originaly > posy) && timeToHideTemp > 25) {
-          imer.Stop();
+          imgSliderTimer.Stop();
 
           Bitmap ImBmp = new Bitmap(nbitmap);
 
@@ -463,11 +463,11 @@ namespace MyScoreCraft {
           NewBmp.Dispose();
           if (!this.Visible) base.Show();
 
-          imer.Interval = 25;
-          imer.Start();
+          imgSliderTimer.Interval = 25;
+          imgSliderTimer.Start();
         }else {
           state = 0;
-          imer.Stop();
+          imgSliderTimer.Stop();
           base.Hide();
         }
       }
@@ -482,7 +482,7 @@ namespace MyScoreCraft {
     protected void MoveTimer(object obj, EventArgs ea) {
       if (state == 1) {
         if ((originalx != this.Location.X || originaly != this.Location.Y) && timeToShowTemp > 0) {
-          timer.Stop();
+          moveTimer.Stop();
 
           int newx = this.Location.X, newy = this.Location.Y;
           if (originalx != newx) {
@@ -508,37 +508,37 @@ namespace MyScoreCraft {
 
           timeToShowTemp = timeToShowTemp - 25;
           Location = new Point(Location.X + newx, Location.Y + newy);
-          timer.Interval = 25;
-          timer.Start();
+          moveTimer.Interval = 25;
+          moveTimer.Start();
         }else {
           state = 2;
-          timer.Stop();
+          moveTimer.Stop();
           if (timeToStayTemp > 0)
           {
-            timer.Start();
+            moveTimer.Start();
           }
           else
           {
-            timer.Enabled = false;
+            moveTimer.Enabled = false;
           }
         }
       }else if (state == 2) {
         if (timeToStayTemp > 0) {
-          timer.Stop();
+          moveTimer.Stop();
           state = 3;
           posx = Location.X + ani.posx;
           posy = Location.Y + ani.posy;
-          timer.Interval = timeToStayTemp;
-          timer.Start();
+          moveTimer.Interval = timeToStayTemp;
+          moveTimer.Start();
         }else {
-          timer.Stop();
-          timer.Enabled = false;
+          moveTimer.Stop();
+          moveTimer.Enabled = false;
           state = 2;
         }
       }else if (state == 3) {
 
         if ((posx != this.Location.X || posy != this.Location.Y) && timeToHideTemp > 0) {
-          timer.Stop();
+          moveTimer.Stop();
 
           int newx = this.Location.X, newy = this.Location.Y;
           if (posx != newx) {
@@ -565,12 +565,12 @@ namespace MyScoreCraft {
 
           timeToHideTemp = timeToHideTemp - 25;
           Location = new Point(Location.X + newx, Location.Y + newy);
-          timer.Interval = 25;
-          timer.Start();
+          moveTimer.Interval = 25;
+          moveTimer.Start();
         }else {
-          timer.Stop();
+          moveTimer.Stop();
           state = 0;
-          timer.Enabled = false;
+          moveTimer.Enabled = false;
           base.Hide();
         }
       }
@@ -584,7 +584,7 @@ namespace MyScoreCraft {
     protected void SlideTimer(object obj, EventArgs ea) {
       if (state == 1) {
         if (trans != 0xFF && timeToShowTemp > 0) {
-          slimer.Stop();
+          slideTimer.Stop();
 
           int newt = 0;
           if (trans != 255) {
@@ -601,36 +601,36 @@ namespace MyScoreCraft {
           timeToShowTemp = timeToShowTemp - 25;
           trans = (byte)(trans + newt);
           using (Bitmap copy = new Bitmap(nbitmap)) SetBitmap(copy, trans);
-          slimer.Interval = 25;
-          slimer.Start();
+          slideTimer.Interval = 25;
+          slideTimer.Start();
         }else {
           state = 2;
-          slimer.Stop();
+          slideTimer.Stop();
           if (timeToStayTemp > 0)
           {
-            slimer.Start();
+            slideTimer.Start();
           }
           else
           {
-            slimer.Enabled = false;
+            slideTimer.Enabled = false;
           }
         }
       }else if (state == 2) {
         if (timeToStayTemp > 0) {
-          slimer.Stop();
+          slideTimer.Stop();
           state = 3;
           trans = 0xFF;
-          slimer.Interval = timeToStayTemp;
-          slimer.Start();
+          slideTimer.Interval = timeToStayTemp;
+          slideTimer.Start();
         }else {
-          slimer.Stop();
-          slimer.Enabled = false;
+          slideTimer.Stop();
+          slideTimer.Enabled = false;
           state = 2;
         }
       }else if (state == 3) {
 
         if (trans != 0 && timeToHideTemp > 0) {
-          slimer.Stop();
+          slideTimer.Stop();
 
           int newt = 0;
           if (trans != 0) {
@@ -638,21 +638,21 @@ namespace MyScoreCraft {
           }else {
             newt = 0;
           }
-          if (timeToHideTemp <= 25 && Convert.ToInt32(-(trans + newt) )!= 0)
+          if (timeToHideTemp <= 25 && -(trans + newt) != 0)
           {
-            int quantity = Convert.ToInt32(-(trans + newt));
+            int quantity = -(trans + newt);
             newt = newt + quantity;
           }
 
           timeToHideTemp = timeToHideTemp - 25;
           trans = (byte)(trans + newt);
           using (Bitmap copy = new Bitmap(nbitmap)) SetBitmap(copy, trans);
-          slimer.Interval = 25;
-          slimer.Start();
+          slideTimer.Interval = 25;
+          slideTimer.Start();
         }else {
-          slimer.Stop();
+          slideTimer.Stop();
           state = 0;
-          slimer.Enabled = false;
+          slideTimer.Enabled = false;
           base.Hide();
         }
       }
@@ -667,7 +667,7 @@ namespace MyScoreCraft {
     protected void BoxTimer(object obj, EventArgs ea) {
       if (state == 1) {
         if ((originalx > 2 * posx || originaly > 2 * posy) && timeToShowTemp > 0) {
-          rimer.Stop();
+          boxTimer.Stop();
 
           int dx = originalx / 2 - posx, dy = originaly / 2 - posy;
           Bitmap IBmp = new Bitmap(nbitmap);
@@ -700,38 +700,38 @@ namespace MyScoreCraft {
           NewBmp.Dispose();
           if (!this.Visible) base.Show();
 
-          rimer.Interval = 25;
-          rimer.Start();
+          boxTimer.Interval = 25;
+          boxTimer.Start();
         }else {
           state = 2;
-          rimer.Stop();
+          boxTimer.Stop();
           if (timeToStayTemp > 0)
           {
-            rimer.Start();
+            boxTimer.Start();
           }
           else
           {
-            rimer.Enabled = false;
+            boxTimer.Enabled = false;
           }
         }
       }else if (state == 2) {
         if (timeToStayTemp > 0) {
-          rimer.Stop();
+          boxTimer.Stop();
           state = 3;
           originalx = nbitmap.Width;
           originaly = nbitmap.Height;
-          posx = 0; posy = Convert.ToInt32(originaly / 2);
-          rimer.Interval = timeToStayTemp;
-          rimer.Start();
+          posx = 0; posy = originaly / 2;
+          boxTimer.Interval = timeToStayTemp;
+          boxTimer.Start();
         }else {
-          rimer.Stop();
-          rimer.Enabled = false;
+          boxTimer.Stop();
+          boxTimer.Enabled = false;
           state = 2;
         }
       }else if (state == 3) {
 
         if ((originalx > 2 * posx || originaly > 2 * posy) && timeToHideTemp > 0) {
-          rimer.Stop();
+          boxTimer.Stop();
 
           Bitmap IBmp = new Bitmap(nbitmap);
           Helper.ImageHandler.Crop(ref IBmp, posx, 0, originalx - 2 * posx, 2 * posy);
@@ -761,11 +761,11 @@ namespace MyScoreCraft {
           SetBitmap(NewBmp, 255);
           NewBmp.Dispose();
 
-          rimer.Interval = 25;
-          rimer.Start();
+          boxTimer.Interval = 25;
+          boxTimer.Start();
         }else {
           state = 0;
-          rimer.Stop();
+          boxTimer.Stop();
           base.Hide();
         }
       }
@@ -851,15 +851,15 @@ namespace MyScoreCraft {
     /// </summary>
     protected override void Dispose(bool disposing)
     {
-      this.timer.Stop();
-      this.rimer.Stop();
-      this.slimer.Stop();
-      this.imer.Stop();
+      this.moveTimer.Stop();
+      this.boxTimer.Stop();
+      this.slideTimer.Stop();
+      this.imgSliderTimer.Stop();
       this.ontop.Stop();
-      this.timer.Enabled = false;
-      this.rimer.Enabled = false;
-      this.slimer.Enabled = false;
-      this.imer.Enabled = false;
+      this.moveTimer.Enabled = false;
+      this.boxTimer.Enabled = false;
+      this.slideTimer.Enabled = false;
+      this.imgSliderTimer.Enabled = false;
       this.ontop.Enabled = false;
       if (startSound != null)
       {
@@ -869,7 +869,7 @@ namespace MyScoreCraft {
       {
         this.endSound.Dispose();
       }
-      this.timer.Dispose(); this.rimer.Dispose(); this.slimer.Dispose(); this.imer.Dispose(); this.ontop.Dispose();
+      this.moveTimer.Dispose(); this.boxTimer.Dispose(); this.slideTimer.Dispose(); this.imgSliderTimer.Dispose(); this.ontop.Dispose();
       base.Dispose(disposing);
     }
 
