@@ -94,12 +94,10 @@ namespace MyScoreCraft
                         design.get_featured().gammar, design.get_featured().gammag, design.get_featured().gammab, changeGamma);
                 }
 
-                String en;
                 Bitmap temp;
                 if (design.get_racenum() > 0) {
                     foreach (String fn in design.get_race_image()) {
-                        en = fn;
-                        temp = Image.FromFile(en) as Bitmap;
+                        temp = Image.FromFile(fn) as Bitmap;
                         temp = Helper.ImageHandler.AdjustBrightness(temp,
                             design.get_featured().brightr, design.get_featured().brightg, design.get_featured().brightb);
                         Helper.ImageHandler.AdjustContrast(temp,
@@ -171,17 +169,14 @@ namespace MyScoreCraft
                 }
 
                 foreach (String cs in design.get_colors()) {
-                    en = cs;
-                    colors.Add(GlobalHelper.get_color(en));
+                    colors.Add(GlobalHelper.get_color(cs));
                 }
 
                 Helper.Logging.Log("Coloring images.", "Cache::Cache", "logging");
                 if (design.get_coloring().colRace && design.get_racenum() > 0) {
-                    foreach (Color c in colors) {
+                    foreach (Color col in colors) {
                         foreach (String fn in design.get_race_image()) {
-                            en = fn;
-                            Color col = c;
-                            temp = Image.FromFile(en) as Bitmap;
+                            temp = Image.FromFile(fn) as Bitmap;
                             Helper.ImageHandler.Coloring(temp, col.R, col.G, col.B);
                             temp = Helper.ImageHandler.AdjustBrightness(temp,
                                 design.get_featured().brightr, design.get_featured().brightg, design.get_featured().brightb);
@@ -194,8 +189,7 @@ namespace MyScoreCraft
                     }
                 }
                 if (design.get_coloring().colImg) {
-                    foreach (Color c in colors) {
-                        Color col = c;
+                    foreach (Color col in colors) {
                         temp = Image.FromFile(design.get_coloring().path) as Bitmap;
                         Helper.ImageHandler.Coloring(temp, col.R, col.G, col.B);
                         temp = Helper.ImageHandler.AdjustBrightness(temp,
@@ -217,8 +211,7 @@ namespace MyScoreCraft
                     }
                 }
                 if (design.get_subbar_coloring().colorize) {
-                    foreach (Color c in colors) {
-                        Color col = c;
+                    foreach (Color col in colors) {
                         temp = Image.FromFile(design.get_subbar_coloring().box1) as Bitmap;
                         Helper.ImageHandler.Coloring(temp, col.R, col.G, col.B);
                         temp = Helper.ImageHandler.AdjustBrightness(temp,
@@ -240,8 +233,7 @@ namespace MyScoreCraft
                     }
                 }
                 if (design.get_scores_coloring().colorize) {
-                    foreach (Color c in colors) {
-                        Color col = c;
+                    foreach (Color col in colors) {
                         temp = Image.FromFile(design.get_scores_coloring().box1) as Bitmap;
                         Helper.ImageHandler.Coloring(temp, col.R, col.G, col.B);
                         temp = Helper.ImageHandler.AdjustBrightness(temp, 
