@@ -212,7 +212,7 @@ namespace MyScoreCraft
                 textBoxAutoUpdate.Text = dbs.source;
                 checkBoxAutoUpdate.Checked = dbs.update;
                 checkBoxAutoComplete.Checked = dbs.completion;
-                numericUpDownInterval.Value = (decimal)dbs.interval;
+                numericUpDownInterval.Value = dbs.interval;
                 dbs.date = design.get_databse().date;
             }
             catch (NullReferenceException)
@@ -322,24 +322,24 @@ namespace MyScoreCraft
             InvertPlayerKey.SelectedIndex = hotkeys[7, 2];
 
             string[] colors = design.get_colors();
-            Color[] rema = new Color[11];
+            Color[] playerColors = new Color[11];
 
             for (int i = 0; i < 11; i++)
             {
-                rema[i] = GlobalHelper.get_color(colors[i]);
+                playerColors[i] = GlobalHelper.get_color(colors[i]);
             }
 
-            PlayerColor2.BackColor = rema[0];
-            PlayerColor3.BackColor = rema[1];
-            PlayerColor4.BackColor = rema[2];
-            PlayerColor5.BackColor = rema[3];
-            PlayerColor6.BackColor = rema[4];
-            PlayerColor7.BackColor = rema[5];
-            PlayerColor8.BackColor = rema[6];
-            PlayerColor9.BackColor = rema[7];
-            PlayerColor10.BackColor = rema[8];
-            PlayerColor11.BackColor = rema[9];
-            PlayerColor12.BackColor = rema[10];
+            PlayerColor2.BackColor = playerColors[0];
+            PlayerColor3.BackColor = playerColors[1];
+            PlayerColor4.BackColor = playerColors[2];
+            PlayerColor5.BackColor = playerColors[3];
+            PlayerColor6.BackColor = playerColors[4];
+            PlayerColor7.BackColor = playerColors[5];
+            PlayerColor8.BackColor = playerColors[6];
+            PlayerColor9.BackColor = playerColors[7];
+            PlayerColor10.BackColor = playerColors[8];
+            PlayerColor11.BackColor = playerColors[9];
+            PlayerColor12.BackColor = playerColors[10];
             iurl = design.get_race_image();
             rtext = design.get_race_description();
             string[] desca = rtext.ToArray<string>();

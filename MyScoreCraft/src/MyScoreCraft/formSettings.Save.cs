@@ -32,8 +32,8 @@ namespace MyScoreCraft {
             design.set_resolution(resolution);
 
             LayoutSettings.featured featured;
-            featured.invert = Convert.ToInt32(comboBoxAdvancedInvert.SelectedIndex);
-            featured.behave = Convert.ToInt32(comboBoxBehave.SelectedIndex);
+            featured.invert = comboBoxAdvancedInvert.SelectedIndex;
+            featured.behave = comboBoxBehave.SelectedIndex;
             featured.gammar = Convert.ToDouble(textBoxGammaR.Text);
             featured.gammag = Convert.ToDouble(textBoxGammaG.Text);
             featured.gammab = Convert.ToDouble(textBoxGammaB.Text);
@@ -246,16 +246,14 @@ namespace MyScoreCraft {
             saveFileDialog1.FilterIndex = 1;
             if (saveFileDialog1.ShowDialog() == DialogResult.OK) {
                 string name = saveFileDialog1.FileName;
-                LayoutSettings des = design;
-                string temp2 = Path.GetFileNameWithoutExtension(name);
-                des.set_path(name);
-                des.saveConfig();
-                design = des;
+                string layoutName = Path.GetFileNameWithoutExtension(name);
+                design.set_path(name);
+                design.saveConfig();
                 buttonSaveAll.PerformClick();
                 formSettings_Load(null, null);
-                comboBoxLayout.SelectedItem = (object)temp2;
+                comboBoxLayout.SelectedItem = layoutName;
                 GlobalHelper.reschanged = true;
-                MainScreen.loadedLayout = temp2;
+                MainScreen.loadedLayout = layoutName;
                 Program.main.loadCFG();
                 Helper.Logging.Log("Configuration saved as.", "formSettings::buttonSaveLayoutAs_Click", "logging");
             }
