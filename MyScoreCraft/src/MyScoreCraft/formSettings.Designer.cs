@@ -2258,7 +2258,7 @@ namespace MyScoreCraft
 			this.buttonScoreColor.TabIndex = 15;
 			this.buttonScoreColor.Text = "...";
 			this.buttonScoreColor.UseVisualStyleBackColor = true;
-			this.buttonScoreColor.Click += new System.EventHandler(this.buttonScoreColor_Click_1);
+			this.buttonScoreColor.Click += new System.EventHandler(this.buttonScoreColor_Click);
 			// 
 			// textBoxScoreColor
 			// 
@@ -2285,7 +2285,7 @@ namespace MyScoreCraft
 			this.buttonScoreFontBrowse.TabIndex = 12;
 			this.buttonScoreFontBrowse.Text = "...";
 			this.buttonScoreFontBrowse.UseVisualStyleBackColor = true;
-			this.buttonScoreFontBrowse.Click += new System.EventHandler(this.buttonScoreFontBrowse_Click_1);
+			this.buttonScoreFontBrowse.Click += new System.EventHandler(this.buttonScoreFontBrowse_Click);
 			// 
 			// textBoxScoreFont
 			// 
@@ -2936,7 +2936,7 @@ namespace MyScoreCraft
 			this.button4.TabIndex = 38;
 			this.button4.Text = "...";
 			this.button4.UseVisualStyleBackColor = true;
-			this.button4.Click += new System.EventHandler(this.button4_Click_1);
+			this.button4.Click += new System.EventHandler(this.button4_Click);
 			// 
 			// label50
 			// 
@@ -2962,7 +2962,7 @@ namespace MyScoreCraft
 			this.button2.TabIndex = 5;
 			this.button2.Text = "...";
 			this.button2.UseVisualStyleBackColor = true;
-			this.button2.Click += new System.EventHandler(this.button2_Click_1);
+			this.button2.Click += new System.EventHandler(this.button2_Click);
 			// 
 			// label54
 			// 
@@ -3871,7 +3871,7 @@ namespace MyScoreCraft
 			this.checkBoxAutoComplete.TabIndex = 56;
 			this.checkBoxAutoComplete.Text = "Auto-Completion";
 			this.checkBoxAutoComplete.UseVisualStyleBackColor = true;
-			this.checkBoxAutoComplete.CheckedChanged += new System.EventHandler(this.checkBox3_CheckedChanged);
+			this.checkBoxAutoComplete.CheckedChanged += new System.EventHandler(this.checkBoxAutoComplete_CheckedChanged);
 			// 
 			// label65
 			// 

@@ -539,7 +539,7 @@ namespace MyScoreCraft
             }
         }
 
-        private void checkBox3_CheckedChanged(object sender, EventArgs e)
+        private void checkBoxAutoComplete_CheckedChanged(object sender, EventArgs e)
         {
             if ((textBoxDatabase.Text == "" || textBoxDatabase.Text == null) && checkBoxAutoComplete.Checked)
             {
@@ -620,10 +620,10 @@ namespace MyScoreCraft
             }
         }
 
-        private void buttonScoreColor_Click_1(object sender, EventArgs e)
+        private void buttonScoreColor_Click(object sender, EventArgs e)
         {
             //the same as subbar
-            Helper.Logging.Log("Score color changing.", "formSettings::buttonScoreColor_Click_1", "logging");
+            Helper.Logging.Log("Score color changing.", "formSettings::buttonScoreColor_Click", "logging");
             if (!string.IsNullOrEmpty(textBoxScoreColor.Text))
             {
                 colorDialog1.Color = GlobalHelper.get_color(textBoxScoreColor.Text);
@@ -635,10 +635,10 @@ namespace MyScoreCraft
             }
         }
 
-        private void buttonScoreFontBrowse_Click_1(object sender, EventArgs e)
+        private void buttonScoreFontBrowse_Click(object sender, EventArgs e)
         {
             //the same as subbar
-            Helper.Logging.Log("Score font changing.", "formSettings::buttonScoreFontBrowse_Click_1", "logging");
+            Helper.Logging.Log("Score font changing.", "formSettings::buttonScoreFontBrowse_Click", "logging");
             if (!string.IsNullOrEmpty(textBoxScoreFont.Text))
             {
                 fontDialog1.Font = cvt.ConvertFromString(textBoxScoreFont.Text) as Font;
@@ -649,10 +649,10 @@ namespace MyScoreCraft
             }
         }
 
-        private void button2_Click_1(object sender, EventArgs e)
+        private void button2_Click(object sender, EventArgs e)
         {
             //the same as subbar
-            Helper.Logging.Log("Coloring box 1 loading", "formSettings::button2_Click_1", "logging");
+            Helper.Logging.Log("Coloring box 1 loading", "formSettings::button2_Click", "logging");
             openFileDialogImages.InitialDirectory = Path.GetDirectoryName(Application.ExecutablePath) + "\\images";
             openFileDialogImages.Filter = "Image files (.png)|*.png";
             openFileDialogImages.FilterIndex = 1;

@@ -24,7 +24,7 @@ namespace MyScoreCraft
             }
         }
 
-        private void button4_Click_1(object sender, EventArgs e) { browse(textBoxColoringPath2, "images", "Coloring box 2", "button4_Click_1"); }
+        private void button4_Click(object sender, EventArgs e) { browse(textBoxColoringPath2, "images", "Coloring box 2", "button4_Click"); }
         private void button5_Click(object sender, EventArgs e) { browse(textBoxScoresFeaturedPath, "images", "Featured score image 1", "button5_Click"); }
         private void button6_Click(object sender, EventArgs e) { browse(textBoxScoresFeaturedPath2, "images", "Featured score image 2", "button6_Click"); }
         private void button7_Click(object sender, EventArgs e) { browse(textBoxColoringBoxScores2, "images", "Score coloring box 2", "button7_Click"); }
