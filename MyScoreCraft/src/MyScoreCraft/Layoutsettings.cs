@@ -561,11 +561,11 @@ namespace MyScoreCraft
 
 
                 nlist = doc.SelectNodes("settings/colors/color");
-                int count2 = 0;
+                int count = 0;
                 foreach (XmlNode nd in nlist)
                 {
-                    colors[count2] = nd.InnerText;
-                    count2++;
+                    colors[count] = nd.InnerText;
+                    count++;
                 }
 
                 node = doc.SelectSingleNode("settings/coloring/path_left"); // COLORING
@@ -843,11 +843,11 @@ namespace MyScoreCraft
         public void set_colors(string[] mcolors) { // farben setzen
 
             nlist = doc.SelectNodes("settings/colors/color");
-            int count2 = 0;
+            int count = 0;
             foreach (XmlNode nd in nlist)
             {
-                nd.InnerText = mcolors[count2];
-                count2++;
+                nd.InnerText = mcolors[count];
+                count++;
             }
         }
 
